@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class BG_AnimationUV4 : MonoBehaviour
 {
+	public float speedX;
+	public float speedY;
+	
 	public BG_AnimationUV4 ()
 	{
 	}

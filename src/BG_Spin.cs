@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class BG_Spin : MonoBehaviour
 {
+	public float speed;
+	
 	public BG_Spin () : base()
 	{
 		speed = 10f;
