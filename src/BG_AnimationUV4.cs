@@ -26,20 +26,19 @@ public partial class BG_AnimationUV4 : MonoBehaviour
 		offset.x = newOffsetX;
 		this.GetComponent<Renderer> ().material.mainTextureOffset = offset;
 		
-		// Above 1 the offset snaps to exactly 0 and the overshoot is dropped, so 1.03 becomes 0,
-		// not 0.03.
+		// Above 1 the offset drops by 1 and keeps the overshoot, so 1.03 becomes 0.03.
 		if (!(this.GetComponent<Renderer> ().material.mainTextureOffset.x <= 1))
 		{
-			int wrappedX = 0;
+			float wrappedX = newOffsetX - 1;
 			Vector2 wrapOffset = this.GetComponent<Renderer> ().material.mainTextureOffset;
 			wrapOffset.x = wrappedX;
 			this.GetComponent<Renderer> ().material.mainTextureOffset = wrapOffset;
 		}
 	
-	    // Below 0 it snaps to exactly 1, so -0.02 becomes 1, not 0.98.
+	    // Below 0 it rises by 1, so -0.02 becomes 0.98.
 	    if (!(this.GetComponent<Renderer> ().material.mainTextureOffset.x >= 0))
 	    {
-	    	int wrappedNegativeX = 1;
+	    	float wrappedNegativeX = newOffsetX + 1;
 	    	Vector2 negativeWrapOffset = this.GetComponent<Renderer> ().material.mainTextureOffset;
 	    	negativeWrapOffset.x = wrappedNegativeX;
 	    	this.GetComponent<Renderer> ().material.mainTextureOffset = negativeWrapOffset;
@@ -52,7 +51,7 @@ public partial class BG_AnimationUV4 : MonoBehaviour
 	
 		if (!(this.GetComponent<Renderer> ().material.mainTextureOffset.y <= 1))
 		{
-	   		int wrappedY = 0;
+	   		float wrappedY = newOffsetY - 1;
 	   		Vector2 wrapOffsetY = this.GetComponent<Renderer> ().material.mainTextureOffset;
 	   		wrapOffsetY.y = wrappedY;
 	   		this.GetComponent<Renderer> ().material.mainTextureOffset = wrapOffsetY;
@@ -60,7 +59,7 @@ public partial class BG_AnimationUV4 : MonoBehaviour
 	
 	    if (!(this.GetComponent<Renderer> ().material.mainTextureOffset.y >= 0))
 	    {
-	    	int wrappedNegativeY = 1;
+	    	float wrappedNegativeY = newOffsetY + 1;
 	    	Vector2 negativeWrapOffsetY = this.GetComponent<Renderer> ().material.mainTextureOffset;
 	    	negativeWrapOffsetY.y = wrappedNegativeY;
 	    	this.GetComponent<Renderer> ().material.mainTextureOffset = negativeWrapOffsetY;

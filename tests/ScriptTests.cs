@@ -18,8 +18,8 @@ public class ScriptTests
 	
 	[Theory]
 	[InlineData (0.25f, 0.5f, 0.5f, -0.5f, 0.375f, 0.375f)]
-	[InlineData (0.9375f, 0.9375f, 0.5f, 0.5f, 0f, 0f)]
-	[InlineData (0.0625f, 0.0625f, -0.5f, -0.5f, 1f, 1f)]
+	[InlineData (0.9375f, 0.9375f, 0.5f, 0.5f, 0.0625f, 0.0625f)]
+	[InlineData (0.0625f, 0.0625f, -0.5f, -0.5f, 0.9375f, 0.9375f)]
 	public void AnimationUV4ScrollsAndWrapsEachAxis (float startX, float startY, float speedX, float speedY, float endX, float endY)
 	{
 		GameObject quad = new GameObject ();
